@@ -140,6 +140,25 @@ namespace YoloUtility2
 			}
 		}
 
+		//画像と、同名の.txt(1物体1行: class_id center_x center_y width height)を学習フォーマットで保存
+		private void SaveTrainData(string SavePath, int Index)
+		{
+			string FileName = Properties.GetFileName(Index);
+			if (!File.Exists(FileName))
+			{
+				return;
+			}
+			string CopyDist = Path.Combine(SavePath, Path.GetFileName(FileName));
+			File.Copy(FileName, CopyDist, true);
+			using (StreamWriter w = new StreamWriter(Path.ChangeExtension(CopyDist, ".txt"), false))
+			{
+				foreach (JsonObject obj in Properties.GetObject(Index))
+				{
+					w.WriteLine(obj.class_id + " " + obj.center_x + " " + obj.center_y + " " + obj.width + " " + obj.height);
+				}
+			}
+		}
+
 		//先にチェックしておく
 		private List<string> CheckError()
 		{
@@ -256,6 +275,10 @@ namespace YoloUtility2
 									}
 									break;
 								case "1"://学習フォーマット
+									for (int j = 0; j < Properties.GetLength(); j++)
+									{
+										SaveTrainData(Path.GetDirectoryName(OpenFileDialog.FileName), j);
+									}
 									break;
 								default:
 									break;

@@ -448,7 +448,7 @@ namespace YoloUtility2
         }
 
         //学習データのデータ取得
-        private List<string> GetAllData(string SrcPath)
+        internal static List<string> GetAllData(string SrcPath)
         {
             if (Directory.Exists(SrcPath))
             {
@@ -807,27 +807,32 @@ namespace YoloUtility2
                     // When the same file name comes from two source folders, the first copy is
                     // kept. The later label lines are appended to its .txt, so the boxes from both
                     // sources merge into one label file.
-                    if (!NewImg.Exists)
+                    // The check and the copy run under one lock, so that two threads never copy
+                    // the same name at once.
+                    lock (Train)
                     {
-                        //並列処理でファイル操作
-                        Parallel.Invoke(
-                            //画像ファイルの移動
-                            () => SrcImg.CopyTo(NewImg.FullName),
-                            //テキストファイルの移動
-                            () => SrcTxt.CopyTo(NewTxt.FullName),
-                            //文字列list格納
-                            () => { lock (TrainDatas) { TrainDatas.Add(NewImg.FullName); } }
-                            );
-                    }
-                    else
-                    {
-                        using (StreamWriter sw = new StreamWriter(NewTxt.FullName, true))
+                        if (!NewImg.Exists)
                         {
-                            using (StreamReader sr = new StreamReader(SrcTxt.FullName))
+                            //並列処理でファイル操作
+                            Parallel.Invoke(
+                                //画像ファイルの移動
+                                () => SrcImg.CopyTo(NewImg.FullName),
+                                //テキストファイルの移動
+                                () => SrcTxt.CopyTo(NewTxt.FullName),
+                                //文字列list格納
+                                () => { lock (TrainDatas) { TrainDatas.Add(NewImg.FullName); } }
+                                );
+                        }
+                        else
+                        {
+                            using (StreamWriter sw = new StreamWriter(NewTxt.FullName, true))
                             {
-                                while (!sr.EndOfStream)
+                                using (StreamReader sr = new StreamReader(SrcTxt.FullName))
                                 {
-                                    sw.WriteLine(sr.ReadLine());
+                                    while (!sr.EndOfStream)
+                                    {
+                                        sw.WriteLine(sr.ReadLine());
+                                    }
                                 }
                             }
                         }

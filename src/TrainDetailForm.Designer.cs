@@ -475,6 +475,7 @@ namespace YoloUtility2
             this.CancelBtn.Text = "キャンセル";
             this.CancelBtn.UseVisualStyleBackColor = true;
             this.CancelBtn.UseWaitCursor = true;
+            this.CancelBtn.Click += new System.EventHandler(this.CancelBtn_Click);
             // 
             // TrainDetailForm
             // 
