@@ -18,21 +18,21 @@ namespace YoloUtility2.Tests
         }
 
         [Theory]
-        [InlineData(0)]
-        [InlineData(1)]
-        [InlineData(2)]
-        [InlineData(3)]
-        [InlineData(4)]
-        [InlineData(5)]
-        [InlineData(6)]
-        public void ConvertedLabelStillFramesTheBoxOfTheConvertedImage(int pattern)
+        [InlineData(0, "0 0.5 0.25 0.2 0.1")]
+        [InlineData(1, "0 0.75 0.5 0.1 0.2")]
+        [InlineData(2, "0 0.5 0.75 0.2 0.1")]
+        [InlineData(3, "0 0.25 0.5 0.1 0.2")]
+        [InlineData(4, "0 0.75 0.5 0.1 0.2")]
+        [InlineData(5, "0 0.5 0.25 0.2 0.1")]
+        [InlineData(6, "0 0.5 0.75 0.2 0.1")]
+        public void ConvertedLabelStillFramesTheBoxOfTheConvertedImage(int pattern, string expected)
         {
             MakeLabelledImage("abcd_001");
 
             List<string> label = (List<string>)Call(Pad, "ConvertPoint", In("abcd_001.txt"), pattern);
             using (Bitmap image = (Bitmap)Call(Pad, "ConvertImg", In("abcd_001.jpg"), pattern))
             {
-                Assert.Equal("0", label[0]);
+                Assert.Equal(expected, string.Join(" ", label));
                 float[] v = label.Skip(1).Select(float.Parse).ToArray();
                 float cx = v[0] * image.Width, cy = v[1] * image.Height, w = v[2] * image.Width, h = v[3] * image.Height;
                 Assert.True(IsRed(image.GetPixel((int)cx, (int)cy)));
@@ -41,13 +41,6 @@ namespace YoloUtility2.Tests
                 Assert.False(IsRed(image.GetPixel((int)(cx - w / 2 - 8), (int)cy)));
                 Assert.False(IsRed(image.GetPixel((int)cx, (int)(cy + h / 2 + 8))));
             }
-        }
-
-        [Fact]
-        public void NinetyDegreesMovesTheCentreAndSwapsTheSize()
-        {
-            MakeLabelledImage("abcd_001");
-            Assert.Equal(new List<string> { "0", "0.5", "0.25", "0.2", "0.1" }, Call(Pad, "ConvertPoint", In("abcd_001.txt"), 0));
         }
 
         [Fact]
