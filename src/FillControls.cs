@@ -71,9 +71,15 @@ namespace YoloUtility2
             //picturBox1.Imageをnullに指定しないですぐに塗りつぶし画像を保存できるように指定
             FileStream FileStream = new FileStream(Path, FileMode.Open, FileAccess.Read);
 
+            //MemoryStreamクラスをインスタンス化
+            //Bitmapが使う間開いておくStreamに画像ファイルの中身を写す
+            MemoryStream MemoryStream = new MemoryStream();
+            FileStream.CopyTo(MemoryStream);
+            MemoryStream.Position = 0;
+
             //Bitmapクラスをインスタンス化
             //塗りつぶし操作を行う画像をBitmapクラスとして取得
-            Bitmap FillImg = (Bitmap)Image.FromStream(FileStream);
+            Bitmap FillImg = (Bitmap)Image.FromStream(MemoryStream);
 
 
             //Graphicsクラスをインスタンス化
@@ -100,10 +106,9 @@ namespace YoloUtility2
             }
             else
             {
-                // The box limits typed characters but not their count, so a long digit string can
-                // exceed Int32 and throw. During bulk saving this runs on worker threads while
-                // reading control text.
-                x = Convert.ToInt32(VlinePosition.Text);
+                // The box limits typed characters but not their count. A digit string longer than
+                // Int32 allows, typed before a folder is chosen, counts as the largest value.
+                x = int.TryParse(VlinePosition.Text, out x) ? x : int.MaxValue;
             }
 
             //横線位置をint型に変換
@@ -118,7 +123,7 @@ namespace YoloUtility2
             {
                 // The TextChanged handler clamps this value to the displayed image's height, but
                 // during a save every image in the list uses the same y, whatever its own size.
-                y = Convert.ToInt32(HlinePosition.Text);
+                y = int.TryParse(HlinePosition.Text, out y) ? y : int.MaxValue;
             }
 
             //縦線をFillImgに一本描写
@@ -195,9 +200,9 @@ namespace YoloUtility2
 
             //画像ファイルのStreamを解放
             FileStream.Close();     //Streamを閉じる
-            // Image.FromStream needs its stream open for the lifetime of the Bitmap. Closing the
-            // stream here is why the source file is not locked and can be overwritten later, but
-            // the returned Bitmap still depends on this stream.
+            // Image.FromStream needs its stream open for the lifetime of the Bitmap. The Bitmap
+            // reads from the MemoryStream, which stays open with it, so closing the file stream
+            // here leaves the source file free to be overwritten later.
             FileStream.Dispose();   //Streamを破棄してリソースの開放を行う
 
             //FillRect関数の戻り値を指定
@@ -296,6 +301,7 @@ namespace YoloUtility2
                 InputLbl();
 
                 //PictureBoxに矩形塗りつぶしをしたファイルを表示する
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                 FillData.GetImage(FillData.GetIndex())  //現在Indexをに入っている画像
                 );
@@ -313,6 +319,7 @@ namespace YoloUtility2
             if (FillData.GetIndex() > 0)
             {
                 //前の画像を読み込む
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                     FillData.PrevImage()    //PrevImage関数から得た前の画像を読み込む
                     );
@@ -333,6 +340,7 @@ namespace YoloUtility2
             if (FillData.GetIndex() < FillData.GetLength() - 1)
             {
                 //次の画像を読み込む
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                     FillData.NextImage()    //NextImage関数から得た次の画像を読み込む
                     );
@@ -356,6 +364,7 @@ namespace YoloUtility2
             if (FillData.GetPath() != null)
             {
                 //選択色に基づいて表示されている画像の塗りつぶし色を変更
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                 FillData.GetImage(FillData.GetIndex())  //現在Indexをに入っている画像
                 );
@@ -415,9 +424,9 @@ namespace YoloUtility2
                 // This returns early only when the text is cleared; an empty box is treated as 0.
                 if (VlinePosition.Text != "")
                 {
-                    // The ToInt32 call throws on digit strings longer than Int32 allows, because
-                    // KeyPress limits which keys are accepted, not how many.
-                    InputNum = Convert.ToInt32(VlinePosition.Text);
+                    // KeyPress limits which keys are accepted, not how many. A digit string longer
+                    // than Int32 allows counts as too large and is clamped below.
+                    InputNum = int.TryParse(VlinePosition.Text, out InputNum) ? InputNum : int.MaxValue;
                 }
 
                 //PictureBoxの画像幅<入力された値に変換であれば画像幅を入力
@@ -433,6 +442,7 @@ namespace YoloUtility2
                 }
 
                 //選択した位置に基づいて表示されている画像の塗りつぶし箇所を変更
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                 FillData.GetImage(FillData.GetIndex())  //現在Indexをに入っている画像
                 );
@@ -454,9 +464,9 @@ namespace YoloUtility2
                 // An empty box is treated as 0, the same rule as the vertical box.
                 if (HlinePosition.Text != "")
                 {
-                    // This parses the same way as the vertical box; very long digit strings
-                    // overflow and throw.
-                    InputNum = Convert.ToInt32(HlinePosition.Text);
+                    // This parses the same way as the vertical box; very long digit strings are
+                    // clamped.
+                    InputNum = int.TryParse(HlinePosition.Text, out InputNum) ? InputNum : int.MaxValue;
                 }
 
 
@@ -472,6 +482,7 @@ namespace YoloUtility2
                 }
 
                 //選択した位置に基づいて表示されている画像の塗りつぶし箇所を変更
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                 FillData.GetImage(FillData.GetIndex())  //現在Indexをに入っている画像
                 );
@@ -489,6 +500,7 @@ namespace YoloUtility2
             if (FillData.GetPath() != null)
             {
                 //選択箇所に基づいて表示されている画像の塗りつぶし箇所を変更
+                FillFormPictureBox.Image?.Dispose();     //表示中の画像を破棄してリソースの開放を行う
                 FillFormPictureBox.Image = FillRect(
                 FillData.GetImage(FillData.GetIndex())  //現在Indexをに入っている画像
                 );
@@ -534,15 +546,15 @@ namespace YoloUtility2
                         //変数定義
                         string SaveDir = Path.GetDirectoryName(OpenFileDialog.FileName);    //保存先フォルダの取得
                         
-                        //FillData内の画像群取得し、並列処理True(画像何枚でも)
-                        Parallel.ForEach(FillData.GetImages(), image =>
+                        //FillData内の画像群取得し、コントロールを読むのでUIスレッドで1枚ずつ処理
+                        foreach (string image in FillData.GetImages())
                         {
                             //SaveExecute関数で保存処理
                             SaveExecute(
                             image,  //どの画像を保存するの?
                             Path.Combine(SaveDir, Path.GetFileName(image))  //どこにその画像を保存するのか?
                             );
-                        });
+                        }
 
                         //保存完了の通知
                         MessageBox.Show(
@@ -598,15 +610,15 @@ namespace YoloUtility2
                     MessageBoxIcon.Question     //警告音の指定
                     ) == DialogResult.Yes)
                 {
-                    //FillData内の画像群取得し、並列処理True(画像何枚でも)
-                    Parallel.ForEach(FillData.GetImages(), image =>
+                    //FillData内の画像群取得し、コントロールを読むのでUIスレッドで1枚ずつ処理
+                    foreach (string image in FillData.GetImages())
                     {
                         //SaveExecute関数で保存処理(画像群をそれぞれに対して)
                         SaveExecute(
                         image,  //保存する画像
                         image   //保存先
                         );
-                    });
+                    }
 
                     //保存完了の通知
                     MessageBox.Show(

@@ -322,6 +322,7 @@ namespace YoloUtility2 {
 				// chosen name, and CheckFileExists is false so that name need not exist.
 				PadData.SetVals(Path.GetDirectoryName(OpenFileDialog.FileName));
 				ImgLbl.Text = Path.GetFileName(Path.GetDirectoryName(PadData.GetImage(PadData.GetIndex()))) + "\\" + Path.GetFileName(PadData.GetImage(PadData.GetIndex()));
+				PadFormPictureBox.Image?.Dispose();
 				PadFormPictureBox.Image = DrawRect(PadData.GetImage(PadData.GetIndex()));
 			}
 		}
@@ -330,6 +331,7 @@ namespace YoloUtility2 {
 			// PadData does not check its own bounds, so these guards keep the index within the
 			// image list.
 			if (PadData.GetIndex() > 0) {
+				PadFormPictureBox.Image?.Dispose();
 				PadFormPictureBox.Image = DrawRect(PadData.PrevImage());
 				ImgLbl.Text = Path.GetFileName(Path.GetDirectoryName(PadData.GetImage(PadData.GetIndex()))) + "\\" + Path.GetFileName(PadData.GetImage(PadData.GetIndex()));
 			}
@@ -337,6 +339,7 @@ namespace YoloUtility2 {
 
 		private void NextImgBtn_Click(object sender, EventArgs e) {
 			if (PadData.GetIndex() < PadData.GetLength() - 1) {
+				PadFormPictureBox.Image?.Dispose();
 				PadFormPictureBox.Image = DrawRect(PadData.NextImage());
 				ImgLbl.Text = Path.GetFileName(Path.GetDirectoryName(PadData.GetImage(PadData.GetIndex()))) + "\\" + Path.GetFileName(PadData.GetImage(PadData.GetIndex()));
 			}

@@ -124,10 +124,11 @@ namespace YoloUtility2
 
 		private void SaveImg(string SavePath, int Index)
 		{
-			Bitmap bitMap = DrawRect(Index);
+			Bitmap bitMap = null;
 
 			try
 			{
+				bitMap = DrawRect(Index);
 				bitMap.Save(Path.Combine(SavePath, Path.GetFileNameWithoutExtension(Properties.GetFileName(Index)) + "_Detected" + Path.GetExtension(Properties.GetFileName(Index))));
 			}
 			catch (Exception e)
@@ -136,7 +137,7 @@ namespace YoloUtility2
 			}
 			finally
 			{
-				bitMap.Dispose();
+				bitMap?.Dispose();
 			}
 		}
 
@@ -149,7 +150,10 @@ namespace YoloUtility2
 				return;
 			}
 			string CopyDist = Path.Combine(SavePath, Path.GetFileName(FileName));
-			File.Copy(FileName, CopyDist, true);
+			if (Path.GetFullPath(FileName) != CopyDist)
+			{
+				File.Copy(FileName, CopyDist, true);
+			}
 			using (StreamWriter w = new StreamWriter(Path.ChangeExtension(CopyDist, ".txt"), false))
 			{
 				foreach (JsonObject obj in Properties.GetObject(Index))
@@ -178,6 +182,7 @@ namespace YoloUtility2
 		private void SetImg(string path)
 		{
 			ImgPath.Text = Path.GetFileName(Path.GetDirectoryName(path)) + @"\" + Path.GetFileName(path);
+			PictureBox.Image?.Dispose();
 
 			if (File.Exists(path))
 			{
@@ -209,12 +214,20 @@ namespace YoloUtility2
 				//Jsonパスを登録
 				JsonPath.Text = OpenFileDialog.FileName;
 				//Jsonを読み込んでデシリアライズ
-				JArray Content = JsonConvert.DeserializeObject(ReadJson(JsonPath.Text)) as JArray;
-				//Contentがnullの場合はNG
-				if (!(Content is null))
+				JArray Content;
+				try
+				{
+					Content = JsonConvert.DeserializeObject(ReadJson(JsonPath.Text)) as JArray;
+				}
+				catch (JsonException)
+				{
+					Content = null;
+				}
+				//Contentがnullか空の場合はNG
+				if (!(Content is null) && Content.Count > 0)
 				{
 					Properties.SetProperty(JsonDeserializer(Content));
-					// Starts at the first entry; an empty array leaves no entry 0 to read.
+					// Starts at the first entry.
 					SetImg(Properties.GetFileName(0));
 				}
 				else
@@ -258,8 +271,8 @@ namespace YoloUtility2
 				{
 					if (MessageBox.Show("保存を開始しますか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						//画像の一括削除
-						RemoveData(Path.GetDirectoryName(OpenFileDialog.FileName), @"*.jpg");
+						//描画済み画像の一括削除(元画像は残す)
+						RemoveData(Path.GetDirectoryName(OpenFileDialog.FileName), @"*_Detected.jpg");
 
 						//チェックボックスにしたがってパターン実行
 						foreach (var i in OutPutPattern.CheckedIndices)

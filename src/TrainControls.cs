@@ -32,7 +32,7 @@ namespace YoloUtility2
         {
             Uri basePathUri = new Uri(basePath);
             Uri TargetPathUri = new Uri(TargetPath);
-            return basePathUri.MakeRelativeUri(TargetPathUri).ToString();
+            return Uri.UnescapeDataString(basePathUri.MakeRelativeUri(TargetPathUri).ToString());
         }
 
         //DataSets.dataの書き込み
@@ -95,7 +95,7 @@ namespace YoloUtility2
             {
                 // Picks one base picture at random. It is removed from SrcData below, so the same
                 // base is never chosen twice in one run.
-                addnum = rnd.Next(0, SrcData.Count - 1);
+                addnum = rnd.Next(0, SrcData.Count);
                 FileInfo SrcJpg = new FileInfo(SrcData[addnum]);
                 // Augmented copies share the base name plus a suffix such as "_90R" or "_XF". A
                 // suffix file is listed only when it exists, so a base may carry from zero to
@@ -154,10 +154,10 @@ namespace YoloUtility2
 
             for (int i = 0; i < MoveLimit; i++)
             {
-                addnum = rnd.Next(0, AllData.Count - 1);
+                addnum = rnd.Next(0, AllData.Count);
                 CopyDist = Path.Combine(Extra.FullName, Path.GetFileName(AllData[addnum]));
-                // Only the chosen file is copied. Its variant siblings are taken out of AllData
-                // below so they do not reach Train.txt.
+                // Only the chosen file is copied. It and its variant siblings are taken out of
+                // AllData below so they do not reach Train.txt.
                 File.Copy(AllData[addnum], CopyDist, true);
                 // The code is the first eight characters, for example "ab12_345" from
                 // "ab12_345_90R.jpg". Sibling variant names are built from it.
@@ -170,6 +170,7 @@ namespace YoloUtility2
                 FileInfo Src90RYF = new FileInfo(Path.Combine(Path.GetDirectoryName(AllData[addnum]), Code + "_90RYF.jpg"));
                 FileInfo SrcXF = new FileInfo(Path.Combine(Path.GetDirectoryName(AllData[addnum]), Code + "_XF.jpg"));
                 FileInfo SrcYF = new FileInfo(Path.Combine(Path.GetDirectoryName(AllData[addnum]), Code + "_YF.jpg"));
+                AllData.RemoveAt(addnum);
                 if (Src90R.Exists) { AllData.Remove(Src90R.FullName); }
                 if (Src180R.Exists) { AllData.Remove(Src180R.FullName); }
                 if (Src270R.Exists) { AllData.Remove(Src270R.FullName); }
@@ -199,7 +200,7 @@ namespace YoloUtility2
             // the caller's AllData.
             for (int i = 0; i < MoveLimit; i++)
             {
-                addnum = rnd.Next(0, AllData.Count - 1);
+                addnum = rnd.Next(0, AllData.Count);
                 CopyDist = Path.Combine(Inter.FullName, Path.GetFileName(AllData[addnum]));
                 File.Copy(AllData[addnum], CopyDist, true);
                 string RegPattern = "^.{4}_.{3}";
@@ -230,8 +231,8 @@ namespace YoloUtility2
             DirectoryInfo ExtraDetected = new DirectoryInfo(Path.Combine(PolationPath.Text, "Extra_Detected"));
             // Each item is created only when missing, so Json and detected files from earlier runs
             // are kept.
-            if (!InterJson.Exists) { InterJson.Create(); }
-            if (!ExtraJson.Exists) { ExtraJson.Create(); }
+            if (!InterJson.Exists) { InterJson.Create().Dispose(); }
+            if (!ExtraJson.Exists) { ExtraJson.Create().Dispose(); }
             if (!InterDetected.Exists) { InterDetected.Create(); }
             if (!ExtraDetected.Exists) { ExtraDetected.Create(); }
         }
@@ -763,8 +764,8 @@ namespace YoloUtility2
                     WriteLog(AllData.Count, TestNum, ExtraNum);
 
                     //TrainFormの呼び出し
-                    ExecuteTrain(GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.DataSetsPath).Replace("/", "¥"),
-                                    GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.CfgPath).Replace("/", "¥"));
+                    ExecuteTrain(GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.DataSetsPath).Replace("/", "\\"),
+                                    GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.CfgPath).Replace("/", "\\"));
                 }
             }
             else

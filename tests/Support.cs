@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Linq;
 using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Xunit;
 
 namespace YoloUtility2.Tests
 {
@@ -51,6 +55,39 @@ namespace YoloUtility2.Tests
         protected static T Get<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, Members).GetValue(target);
+        }
+
+        /// <summary>
+        /// Runs a handler that opens dialogs and answers them in turn from a timer on this thread:
+        /// a path is typed into the control's file dialog and opened, a DialogResult closes a
+        /// message box. Returns the texts of the message boxes. It reaches into Mono's dialogs.
+        /// </summary>
+        protected static List<string> Answering(Control control, Action handler, params object[] answers)
+        {
+            List<string> shown = new List<string>();
+            Queue<object> queue = new Queue<object>(answers);
+            FileDialog dialog = Get<FileDialog>(control, "OpenFileDialog");
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    if (((Form)typeof(FileDialog).GetField("form", Members).GetValue(dialog)).Visible)
+                    {
+                        bool open = queue.Count > 0 && queue.Peek() is string;
+                        if (open) { ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(dialog)).Text = (string)queue.Dequeue(); }
+                        typeof(FileDialog).GetMethod(open ? "OnClickOpenSaveButton" : "OnClickCancelButton", Members).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    }
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToList())
+                    {
+                        shown.Add(Get<string>(box, "msgbox_text"));
+                        box.DialogResult = queue.Count > 0 && queue.Peek() is DialogResult ? (DialogResult)queue.Dequeue() : DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                handler();
+            }
+            Assert.Empty(queue);
+            return shown;
         }
 
         /// <summary>A white colour image with an optional red box.</summary>

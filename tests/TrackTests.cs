@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -71,6 +72,37 @@ namespace YoloUtility2.Tests
             Assert.Equal(new[] { "1 0.5 0.5 0.25 0.5", "0 0.25 0.25 0.25 0.5" }, File.ReadAllLines(In("out", "a.txt")));
             Assert.Empty(File.ReadAllLines(In("out", "b.txt")));
             Assert.Equal(File.ReadAllBytes(In("b.jpg")), File.ReadAllBytes(In("out", "b.jpg")));
+        }
+
+        [Fact]
+        public void SelectJsonShowsTheFirstImageAndRefusesAFileWithNoEntries()
+        {
+            File.WriteAllText(In("bad.json"), "this is not json");
+            File.WriteAllText(In("empty.json"), "[]");
+            File.WriteAllText(In("result.json"), TwoImages());
+            foreach (string name in new[] { "bad.json", "empty.json" })
+            {
+                Assert.Equal(new List<string> { "Jsonファイルの中身が不正です" }, Answering(Track, () => Call(Track, "SelectJsonBtn_Click", null, EventArgs.Empty), In(name), DialogResult.OK));
+            }
+
+            Assert.Empty(Answering(Track, () => Call(Track, "SelectJsonBtn_Click", null, EventArgs.Empty), In("result.json")));
+            Assert.Equal(640, Get<PictureBox>(Track, "PictureBox").Image.Width);
+        }
+
+        [Fact]
+        public void SavingIntoTheImagesFolderKeepsThemAndGoesOnPastAMissingImage()
+        {
+            Load("[{\"frame_id\":0, \"filename\":\"" + In("gone.jpg") + "\", \"objects\":[]}, " + TwoImages().Substring(1));
+            Get<CheckedListBox>(Track, "OutPutPattern").SetItemChecked(0, true);
+            Get<CheckedListBox>(Track, "OutPutPattern").SetItemChecked(1, true);
+
+            List<string> shown = Answering(Track, () => Call(Track, "SaveBtn_Click", null, EventArgs.Empty), In("x"), DialogResult.Yes, DialogResult.OK, DialogResult.OK);
+
+            Assert.Equal(3, shown.Count);
+            Assert.Equal("保存が完了しました", shown[2]);
+            Assert.True(File.Exists(In("a.jpg")) && File.Exists(In("b.jpg")));
+            Assert.True(File.Exists(In("a_Detected.jpg")) && File.Exists(In("b_Detected.jpg")));
+            Assert.Equal(2, File.ReadAllLines(In("a.txt")).Length);
         }
 
         [Fact]

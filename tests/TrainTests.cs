@@ -26,68 +26,70 @@ namespace YoloUtility2.Tests
             return In(folder, name + ".jpg");
         }
 
-        private string Rel(string path)
+        // .data とログの相対パスを、darknet と同じく実行ファイルのフォルダから解決する
+        private static string Resolve(string relative)
         {
-            return (string)Call(Train, "GetRelativePath", UtilitySet.Default.ExePath, path);
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(UtilitySet.Default.ExePath), relative.Replace('\\', '/')));
         }
 
         [Fact]
         public void ExecutionPreparesTheDataAndStartsDarknetTraining()
         {
-            foreach (string name in new[] { "abcd_001", "abcd_002", "abcd_003", "abcd_004", "abcd_001_90R" }) { Labelled("d1", name, "0 0.5 0.5 0.1 0.1"); }
-            Labelled("d2", "abcd_005", "1 0.5 0.5 0.1 0.1");
-            File.WriteAllLines(In("cfg", "obj.names"), new[] { "cat", "dog" });
-            File.WriteAllText(In("cfg", "yolo.cfg"), "[net]\n");
-            foreach (string file in new[] { "obj.data", "Train.txt", "Test.txt", "log.csv" }) { File.WriteAllText(In("cfg", file), ""); }
+            // 空白を含むフォルダに置く
+            string dir = "train data";
+            foreach (string name in new[] { "abcd_001", "abcd_002", "abcd_003", "abcd_004", "abcd_001_90R" }) { Labelled(Path.Combine(dir, "d1"), name, "0 0.5 0.5 0.1 0.1"); }
+            Labelled(Path.Combine(dir, "d2"), "abcd_005", "1 0.5 0.5 0.1 0.1");
+            File.WriteAllLines(In(dir, "cfg", "obj.names"), new[] { "cat", "dog" });
+            File.WriteAllText(In(dir, "cfg", "yolo.cfg"), "[net]\n");
+            foreach (string file in new[] { "obj.data", "Train.txt", "Test.txt", "log.csv" }) { File.WriteAllText(In(dir, "cfg", file), ""); }
             UtilitySet.Default.ExePath = RepoFile("stubs/darknet");
-            UtilitySet.Default.ClassPath = In("cfg", "obj.names");
-            UtilitySet.Default.CfgPath = In("cfg", "yolo.cfg");
-            UtilitySet.Default.DataSetsPath = In("cfg", "obj.data");
-            UtilitySet.Default.TrainPath = In("cfg", "Train.txt");
-            UtilitySet.Default.TestPath = In("cfg", "Test.txt");
-            UtilitySet.Default.TrainLogPath = In("cfg", "log.csv");
-            UtilitySet.Default.BackUpPath = Path.GetDirectoryName(In("backup", "x"));
-            Get<TextBox>(Train, "BackUpPath").Text = UtilitySet.Default.BackUpPath;
-            Get<TextBox>(Train, "PolationPath").Text = Path.GetDirectoryName(In("polation", "x"));
-            Get<ListBox>(Train, "TrainDataList").Items.AddRange(new object[] { In("d1"), In("d2") });
+            UtilitySet.Default.ClassPath = In(dir, "cfg", "obj.names");
+            UtilitySet.Default.CfgPath = In(dir, "cfg", "yolo.cfg");
+            UtilitySet.Default.DataSetsPath = In(dir, "cfg", "obj.data");
+            UtilitySet.Default.TrainPath = In(dir, "cfg", "Train.txt");
+            UtilitySet.Default.TestPath = In(dir, "cfg", "Test.txt");
+            UtilitySet.Default.TrainLogPath = In(dir, "cfg", "log.csv");
+            Get<TextBox>(Train, "BackUpPath").Text = Path.GetDirectoryName(In(dir, "backup", "x"));
+            Get<TextBox>(Train, "PolationPath").Text = Path.GetDirectoryName(In(dir, "polation", "x"));
+            Get<ListBox>(Train, "TrainDataList").Items.AddRange(new object[] { In(dir, "d1"), In(dir, "d2") });
             Get<RadioButton>(Train, "TestOption2").Checked = true;
             Get<TextBox>(Train, "TestNumText").Text = "1";
             Get<RadioButton>(Train, "ExtraOption2").Checked = true;
             Get<TextBox>(Train, "ExtraNumText").Text = "1";
-            Assert.Empty((List<string>)Call(Train, "CheckError"));
 
-            // ExecuteBtn_Click の確認後の処理と同じ順に
-            Call(Train, "MakeJson");
-            List<string> all = new List<string>();
-            foreach (object folder in Get<ListBox>(Train, "TrainDataList").Items) { all.AddRange(TrainControls.GetAllData(folder.ToString())); }
-            Call(Train, "WriteDataSets", Rel(UtilitySet.Default.TrainPath), Rel(UtilitySet.Default.TestPath), Rel(UtilitySet.Default.ClassPath), Rel(UtilitySet.Default.BackUpPath));
-            all = (List<string>)Call(Train, "MoveTrainData", all.ToList());
-            List<string> src = (List<string>)Call(Train, "GetSrcData", Path.Combine(Folder, "TrainingData"));
-            (int testNum, int extraNum) = ((int, int))Call(Train, "CalcOption", src.Count);
-            all = (List<string>)Call(Train, "MoveExtraData", all.ToList(), extraNum);
-            Call(Train, "MoveInterData", all.ToList(), extraNum);
-            (all, testNum) = ((List<string>, int))Call(Train, "WriteTest", all.ToList(), src, testNum);
-            Call(Train, "WriteTrain", all);
-            Call(Train, "WriteLog", all.Count, testNum, extraNum);
-            Call(Train, "ExecuteTrain", Rel(UtilitySet.Default.DataSetsPath).Replace("/", "¥"), Rel(UtilitySet.Default.CfgPath).Replace("/", "¥"));
+            Assert.Equal(new List<string> { "学習を開始してよろしいですか？" }, Answering(Train, () => Call(Train, "ExecuteBtn_Click", null, EventArgs.Empty), DialogResult.Yes));
 
-            string[] data = File.ReadAllLines(In("cfg", "obj.data"));
+            string[] data = File.ReadAllLines(In(dir, "cfg", "obj.data"));
             Assert.Equal("classes=2", data[0]);
-            Assert.Equal("train=.\\" + Rel(UtilitySet.Default.TrainPath).Replace("/", "\\"), data[1]);
-            Assert.Equal("backup=.\\" + Rel(UtilitySet.Default.BackUpPath).Replace("/", "\\"), data[4]);
+            Assert.Equal(UtilitySet.Default.TrainPath, Resolve(data[1].Substring("train=".Length)));
+            Assert.Equal(UtilitySet.Default.BackUpPath, Resolve(data[4].Substring("backup=".Length)));
             Assert.Equal(6, Directory.GetFiles(In("TrainingData"), "*.jpg").Length);
-            Assert.Single(Directory.GetFiles(In("polation", "Extra"), "*.jpg"));
-            Assert.Single(Directory.GetFiles(In("polation", "Inter"), "*.jpg"));
-            Assert.True(File.Exists(In("polation", "Inter.json")) && File.Exists(In("polation", "Extra.json")));
-            string[] test = File.ReadAllLines(In("cfg", "Test.txt")), train = File.ReadAllLines(In("cfg", "Train.txt"));
+            Assert.Single(Directory.GetFiles(In(dir, "polation", "Extra"), "*.jpg"));
+            Assert.Single(Directory.GetFiles(In(dir, "polation", "Inter"), "*.jpg"));
+            Assert.True(File.Exists(In(dir, "polation", "Inter.json")) && File.Exists(In(dir, "polation", "Extra.json")));
+            string[] test = File.ReadAllLines(In(dir, "cfg", "Test.txt")), train = File.ReadAllLines(In(dir, "cfg", "Train.txt"));
             Assert.NotEmpty(test);
             Assert.Empty(test.Intersect(train));
-            Assert.EndsWith("," + train.Length + "," + test.Length + ",1", File.ReadAllText(In("cfg", "log.csv")).TrimEnd());
+            string log = File.ReadAllText(In(dir, "cfg", "log.csv")).TrimEnd();
+            Assert.Equal(In(dir, "d2"), Resolve(log.Split('"')[1].Split('\n')[1]));
+            Assert.EndsWith("," + train.Length + "," + test.Length + ",1", log);
 
             // darknet(stubs/darknet)は待たずに起動されるので、重みファイルができるまで待つ
             Stopwatch watch = Stopwatch.StartNew();
-            while (!File.Exists(In("backup", "yolo_final.weights")) && watch.Elapsed.TotalSeconds < 30) { Thread.Sleep(200); }
-            Assert.True(File.Exists(In("backup", "yolo_final.weights")));
+            while (!File.Exists(In(dir, "backup", "yolo_final.weights")) && watch.Elapsed.TotalSeconds < 30) { Thread.Sleep(200); }
+            Assert.True(File.Exists(In(dir, "backup", "yolo_final.weights")));
+        }
+
+        [Fact]
+        public void MoveExtraDataTakesTheChosenFileOutOfTheTrainingList()
+        {
+            Get<TextBox>(Train, "PolationPath").Text = Folder;
+            List<string> all = new List<string> { Labelled("d", "abcd_001", "0 0.5 0.5 0.1 0.1"), Labelled("d", "abcd_002", "0 0.5 0.5 0.1 0.1") };
+
+            List<string> train = (List<string>)Call(Train, "MoveExtraData", all.ToList(), 1);
+
+            string extra = Path.GetFileName(Assert.Single(Directory.GetFiles(In("Extra"))));
+            Assert.Equal(all.Where(a => Path.GetFileName(a) != extra), train);
         }
 
         [Fact]
