@@ -667,8 +667,9 @@ namespace YoloUtility2
             if (TestNumText.Text!="")
             {
                 // Assigning Text here raises TextChanged again. The second pass sees the same text
-                // and stops. The effect is to strip leading zeros, so "007" becomes "7".
-                NowNum = Convert.ToInt32(TestNumText.Text);
+                // and stops. The effect is to strip leading zeros, so "007" becomes "7", and pasted
+                // text that is not a number becomes "0".
+                NowNum = int.TryParse(TestNumText.Text, out NowNum) ? NowNum : 0;
                 TestNumText.Text = NowNum.ToString();
             }
             // The limit is computed only while the path box holds an existing folder. It counts
@@ -693,7 +694,7 @@ namespace YoloUtility2
             List<string> OriginData = new List<string>();
             if (ExtraNumText.Text != "")
             {
-                NowNum = Convert.ToInt32(ExtraNumText.Text);
+                NowNum = int.TryParse(ExtraNumText.Text, out NowNum) ? NowNum : 0;
                 ExtraNumText.Text = NowNum.ToString();
             }
             if (Directory.Exists(TrainDataPath.Text))
