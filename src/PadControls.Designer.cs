@@ -21,7 +21,7 @@ namespace YoloUtility2
             this.Pattern = new System.Windows.Forms.CheckedListBox();
             this.AllSelectBtn = new System.Windows.Forms.Button();
             this.UnAllSelectBtn = new System.Windows.Forms.Button();
-            this.PadFomrConstLbl2 = new System.Windows.Forms.Label();
+            this.PadFormConstLbl2 = new System.Windows.Forms.Label();
             this.Options = new System.Windows.Forms.CheckedListBox();
             this.SaveBtn = new System.Windows.Forms.Button();
             this.PadPictureFlowPanel = new System.Windows.Forms.FlowLayoutPanel();
@@ -44,7 +44,7 @@ namespace YoloUtility2
             this.PadControlFlowPanel.Controls.Add(this.Pattern);
             this.PadControlFlowPanel.Controls.Add(this.AllSelectBtn);
             this.PadControlFlowPanel.Controls.Add(this.UnAllSelectBtn);
-            this.PadControlFlowPanel.Controls.Add(this.PadFomrConstLbl2);
+            this.PadControlFlowPanel.Controls.Add(this.PadFormConstLbl2);
             this.PadControlFlowPanel.Controls.Add(this.Options);
             this.PadControlFlowPanel.Controls.Add(this.SaveBtn);
             this.PadControlFlowPanel.Location = new System.Drawing.Point(0, 0);
@@ -143,16 +143,16 @@ namespace YoloUtility2
             this.UnAllSelectBtn.UseVisualStyleBackColor = true;
             this.UnAllSelectBtn.Click += new System.EventHandler(this.UnAllSelectBtn_Click);
             // 
-            // PadFomrConstLbl2
+            // PadFormConstLbl2
             // 
-            this.PadFomrConstLbl2.AutoSize = true;
-            this.PadFomrConstLbl2.Font = new System.Drawing.Font("Meiryo UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.PadFomrConstLbl2.Location = new System.Drawing.Point(20, 325);
-            this.PadFomrConstLbl2.Margin = new System.Windows.Forms.Padding(20, 10, 5, 0);
-            this.PadFomrConstLbl2.Name = "PadFomrConstLbl2";
-            this.PadFomrConstLbl2.Size = new System.Drawing.Size(111, 20);
-            this.PadFomrConstLbl2.TabIndex = 15;
-            this.PadFomrConstLbl2.Text = "オプションの選択";
+            this.PadFormConstLbl2.AutoSize = true;
+            this.PadFormConstLbl2.Font = new System.Drawing.Font("Meiryo UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.PadFormConstLbl2.Location = new System.Drawing.Point(20, 325);
+            this.PadFormConstLbl2.Margin = new System.Windows.Forms.Padding(20, 10, 5, 0);
+            this.PadFormConstLbl2.Name = "PadFormConstLbl2";
+            this.PadFormConstLbl2.Size = new System.Drawing.Size(111, 20);
+            this.PadFormConstLbl2.TabIndex = 15;
+            this.PadFormConstLbl2.Text = "オプションの選択";
             // 
             // Options
             // 
@@ -257,7 +257,7 @@ namespace YoloUtility2
         private System.Windows.Forms.Button UnAllSelectBtn;
         private System.Windows.Forms.CheckedListBox Options;
         private System.Windows.Forms.Button SaveBtn;
-        private System.Windows.Forms.Label PadFomrConstLbl2;
+        private System.Windows.Forms.Label PadFormConstLbl2;
         private System.Windows.Forms.OpenFileDialog OpenFileDialog;
     }
 }

@@ -26,7 +26,7 @@ namespace YoloUtility2 {
 		private Bitmap DrawRect(string path) {
 			Bitmap RectImg = new Bitmap(path);
 			Graphics Graphics = Graphics.FromImage(RectImg);
-			Pen Red5pxPen = new Pen(Color.DeepPink, 5);
+			Pen DeepPink5pxPen = new Pen(Color.DeepPink, 5);
 			StreamReader CoordinateData = new StreamReader(PadData.GetText(PadData.GetIndex()));
 
 			while (!CoordinateData.EndOfStream) {
@@ -40,11 +40,11 @@ namespace YoloUtility2 {
 				float X = CenterX - BoundingWidth / 2;
 				float Y = CenterY - BoundingHeight / 2;
 
-				Graphics.DrawRectangle(Red5pxPen, X, Y, BoundingWidth, BoundingHeight);
+				Graphics.DrawRectangle(DeepPink5pxPen, X, Y, BoundingWidth, BoundingHeight);
 			}
 			CoordinateData.Close();
 			CoordinateData.Dispose();
-			Red5pxPen.Dispose();
+			DeepPink5pxPen.Dispose();
 			Graphics.Dispose();
 			return RectImg;
 		}
