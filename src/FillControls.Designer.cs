@@ -44,7 +44,7 @@ namespace YoloUtility2
             this.FillFormConstLbl2 = new System.Windows.Forms.Label();
             this.FillOptions = new System.Windows.Forms.CheckedListBox();
             this.SelectSaveBtn = new System.Windows.Forms.Button();
-            this.NomalSaveBtn = new System.Windows.Forms.Button();
+            this.NormalSaveBtn = new System.Windows.Forms.Button();
             this.FillPictureFlowPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.FillFormConstLbl1 = new System.Windows.Forms.Label();
             this.ImgLbl = new System.Windows.Forms.Label();
@@ -68,7 +68,7 @@ namespace YoloUtility2
             this.FillControlFlowPanel.Controls.Add(this.FillFormConstLbl2);
             this.FillControlFlowPanel.Controls.Add(this.FillOptions);
             this.FillControlFlowPanel.Controls.Add(this.SelectSaveBtn);
-            this.FillControlFlowPanel.Controls.Add(this.NomalSaveBtn);
+            this.FillControlFlowPanel.Controls.Add(this.NormalSaveBtn);
             this.FillControlFlowPanel.Location = new System.Drawing.Point(0, 0);
             this.FillControlFlowPanel.Margin = new System.Windows.Forms.Padding(0);
             this.FillControlFlowPanel.Name = "FillControlFlowPanel";
@@ -257,17 +257,17 @@ namespace YoloUtility2
             this.SelectSaveBtn.UseVisualStyleBackColor = true;
             this.SelectSaveBtn.Click += new System.EventHandler(this.SelectSaveBtn_Click);
             // 
-            // NomalSaveBtn
+            // NormalSaveBtn
             // 
-            this.NomalSaveBtn.Font = new System.Drawing.Font("Meiryo UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.NomalSaveBtn.Location = new System.Drawing.Point(137, 402);
-            this.NomalSaveBtn.Margin = new System.Windows.Forms.Padding(5, 10, 20, 0);
-            this.NomalSaveBtn.Name = "NomalSaveBtn";
-            this.NomalSaveBtn.Size = new System.Drawing.Size(107, 57);
-            this.NomalSaveBtn.TabIndex = 6;
-            this.NomalSaveBtn.Text = "上書き保存";
-            this.NomalSaveBtn.UseVisualStyleBackColor = true;
-            this.NomalSaveBtn.Click += new System.EventHandler(this.NomalSaveBtn_Click);
+            this.NormalSaveBtn.Font = new System.Drawing.Font("Meiryo UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.NormalSaveBtn.Location = new System.Drawing.Point(137, 402);
+            this.NormalSaveBtn.Margin = new System.Windows.Forms.Padding(5, 10, 20, 0);
+            this.NormalSaveBtn.Name = "NormalSaveBtn";
+            this.NormalSaveBtn.Size = new System.Drawing.Size(107, 57);
+            this.NormalSaveBtn.TabIndex = 6;
+            this.NormalSaveBtn.Text = "上書き保存";
+            this.NormalSaveBtn.UseVisualStyleBackColor = true;
+            this.NormalSaveBtn.Click += new System.EventHandler(this.NormalSaveBtn_Click);
             // 
             // FillPictureFlowPanel
             // 
@@ -350,7 +350,7 @@ namespace YoloUtility2
         private System.Windows.Forms.Label FillFormConstLbl2;
         private System.Windows.Forms.CheckedListBox FillOptions;
         private System.Windows.Forms.Button SelectSaveBtn;
-        private System.Windows.Forms.Button NomalSaveBtn;
+        private System.Windows.Forms.Button NormalSaveBtn;
         private System.Windows.Forms.FlowLayoutPanel FillPictureFlowPanel;
         private System.Windows.Forms.Label FillFormConstLbl1;
         private System.Windows.Forms.Label ImgLbl;

@@ -594,7 +594,7 @@ namespace YoloUtility2
         /// </summary>
         /// <param name="sender">sender情報</param>
         /// <param name="e">イベント情報</param>
-        private void NomalSaveBtn_Click(object sender, EventArgs e)
+        private void NormalSaveBtn_Click(object sender, EventArgs e)
         {
             //エラーチェック関数の実行結果からList<string>変数に値を入力
             List<string> ErrorMessage = CheckErrorProc();
