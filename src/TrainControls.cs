@@ -240,7 +240,7 @@ namespace YoloUtility2
         //ログ書き込み
         private void WriteLog(int TrainNum, int TestNum, int ExtraNum)
         {
-            DateTime data = DateTime.Now;
+            DateTime date = DateTime.Now;
             string delimiter;
             StringBuilder DataSetPath = new StringBuilder();
             DataSetPath.Append('\"');
@@ -272,7 +272,7 @@ namespace YoloUtility2
                     delimiter = "\t";
                     break;
             }
-            Result.Append(data.ToString("yyyy/MM/dd") + delimiter + data.ToString("HH:mm") + delimiter);
+            Result.Append(date.ToString("yyyy/MM/dd") + delimiter + date.ToString("HH:mm") + delimiter);
             Result.Append(DataSetPath + delimiter + TrainNum.ToString() + delimiter);
             Result.Append(TestNum.ToString() + delimiter + ExtraNum.ToString());
 
@@ -323,7 +323,7 @@ namespace YoloUtility2
         //テストデータと外挿データのデータ数を算出
         private (int, int) CalcOption(int DataNum)
         {
-            int TestNum,EstraNum;
+            int TestNum,ExtraNum;
             bool TestProp = TestOption1.Checked;
             bool TestSurveyingNum = TestOption2.Checked;
             bool ExtraProp = ExtraOption1.Checked;
@@ -334,31 +334,31 @@ namespace YoloUtility2
                 // count is 200 × 1.5 / 10 = 30. Convert.ToInt32 rounds a half to the nearest even
                 // number, so 30.5 becomes 30.
                 TestNum = Convert.ToInt32(DataNum * TestUpDown.Value / 10);
-                EstraNum = Convert.ToInt32(DataNum * ExtraUpDown.Value / 10);
+                ExtraNum = Convert.ToInt32(DataNum * ExtraUpDown.Value / 10);
             }
             else if (TestProp &&  ExtraSurveyingNum)//テストデータが割合、外挿データが個数
             {
                 TestNum = Convert.ToInt32(DataNum * TestUpDown.Value / 10);
                 // Counts typed as text hold only digits, because KeyPress filters other keys and
                 // TextChanged normalises the text.
-                EstraNum = Convert.ToInt32(ExtraNumText.Text);
+                ExtraNum = Convert.ToInt32(ExtraNumText.Text);
             }
             else if(TestSurveyingNum &&  ExtraProp)//テストデータが個数、外挿データが割合
             {
                 TestNum = Convert.ToInt32(TestNumText.Text);
-                EstraNum = Convert.ToInt32(DataNum * ExtraUpDown.Value / 10);
+                ExtraNum = Convert.ToInt32(DataNum * ExtraUpDown.Value / 10);
             }
             else if (TestSurveyingNum &&  ExtraSurveyingNum)//テストデータと外挿データが個数
             {
                 TestNum = Convert.ToInt32(TestNumText.Text);
-                EstraNum = Convert.ToInt32(ExtraNumText.Text);
+                ExtraNum = Convert.ToInt32(ExtraNumText.Text);
             }
             else//テストデータと外挿データがオプション選ばれていない
             {
                 // This branch runs only when neither radio button in a group is checked.
-                TestNum = 0; EstraNum = 0;
+                TestNum = 0; ExtraNum = 0;
             }
-            return (TestNum, EstraNum);
+            return (TestNum, ExtraNum);
         }
 
 
@@ -374,13 +374,13 @@ namespace YoloUtility2
                 List<string> data = GetSrcData(obj.ToString());
                 foreach (string str in data) { TrainData.Add(str); }
             }
-            int TestNum = 0,EstraNum = 0;
+            int TestNum = 0,ExtraNum = 0;
             decimal ExtraPropValue = ExtraUpDown.Value / 10;
             decimal TestPropValue = TestUpDown.Value / 10;
 
             //テストデータと外挿データのデータ数を算出
             if (TestNumText.Text != "") { TestNum = Convert.ToInt32(TestNumText.Text); }
-            if (ExtraNumText.Text != "") { EstraNum = Convert.ToInt32(ExtraNumText.Text); }
+            if (ExtraNumText.Text != "") { ExtraNum = Convert.ToInt32(ExtraNumText.Text); }
 
             //エラーチェック開始
 
@@ -414,7 +414,7 @@ namespace YoloUtility2
             }
             else if (TestProp && ExtraSurveyingNum)//テストデータが割合、外挿データが個数
             {
-                if (Math.Floor(TrainData.Count * TestPropValue) + EstraNum
+                if (Math.Floor(TrainData.Count * TestPropValue) + ExtraNum
                     > TrainData.Count) { Error.Add("テストデータ割合と外挿データ割合の和を" + TrainData.Count.ToString() +"以下に指定してください。"); }
                 if (Math.Floor(TrainData.Count * TestPropValue) == 0) { Error.Add("テストデータ数が0で、正常なモデルが作れません。"); }
             }
@@ -427,7 +427,7 @@ namespace YoloUtility2
             }
             else if (TestSurveyingNum && ExtraSurveyingNum)//テストデータと外挿データが個数
             {
-                if (TestNum + EstraNum > TrainData.Count) { Error.Add("テストデータ割合と外挿データ割合の和を" + TrainData.Count.ToString() + "以下に指定してください。"); }
+                if (TestNum + ExtraNum > TrainData.Count) { Error.Add("テストデータ割合と外挿データ割合の和を" + TrainData.Count.ToString() + "以下に指定してください。"); }
                 if (TestNum==0) { Error.Add("テストデータ数が0で、正常なモデルが作れません。"); }
             }
             return Error;
@@ -718,8 +718,8 @@ namespace YoloUtility2
 
         private void ExecuteBtn_Click(object sender, EventArgs e)
         {
-            List<string> The_Error = CheckError();
-            if (The_Error.Count == 0)
+            List<string> Error = CheckError();
+            if (Error.Count == 0)
             {
                 // Settings are saved before confirmation, so they stick even if the run is
                 // cancelled.
@@ -728,10 +728,10 @@ namespace YoloUtility2
                     == DialogResult.Yes)
                 {
                     //.dataファイルに書き込む相対パスの取得
-                    string AbsoluteClassPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.ClassPath);
-                    string AbsoluteTrainPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.TrainPath);
-                    string AbsoluteTestPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.TestPath);
-                    string AbsoluteBackUpPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.BackUpPath);
+                    string RelativeClassPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.ClassPath);
+                    string RelativeTrainPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.TrainPath);
+                    string RelativeTestPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.TestPath);
+                    string RelativeBackUpPath = GetRelativePath(UtilitySet.Default.ExePath, UtilitySet.Default.BackUpPath);
                     //準備(内外挿で使用するFolderと.data、Jsonを作る)
                     #region 準備
                     MakeJson();
@@ -743,7 +743,7 @@ namespace YoloUtility2
                     }
                     // The dataset file is written before the lists, so its train and valid paths
                     // point at files rewritten below.
-                    WriteDataSets(AbsoluteTrainPath, AbsoluteTestPath, AbsoluteClassPath, AbsoluteBackUpPath);
+                    WriteDataSets(RelativeTrainPath, RelativeTestPath, RelativeClassPath, RelativeBackUpPath);
                     #endregion
                     //Trainへデータの移動
                     AllData = MoveTrainData(AllData.ToList());
@@ -772,7 +772,7 @@ namespace YoloUtility2
             else
             {
                 StringBuilder Content = new StringBuilder();
-                The_Error.ForEach(delegate (string error)
+                Error.ForEach(delegate (string error)
                 {
                     Content.AppendLine(error);
                 });
