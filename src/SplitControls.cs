@@ -95,8 +95,8 @@ namespace YoloUtility2
         //分割実行
         private void ExecuteBtn_Click(object sender, EventArgs e)
         {
-            List<string> The_Error = CheckError();
-            if (The_Error.Count == 0)
+            List<string> Error = CheckError();
+            if (Error.Count == 0)
             {
                 SaveSetting();
                 if (MessageBox.Show("分割を開始してよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
@@ -108,7 +108,7 @@ namespace YoloUtility2
             }
             else
             {
-                MessageBox.Show(string.Join(Environment.NewLine, The_Error), "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Join(Environment.NewLine, Error), "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

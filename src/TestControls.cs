@@ -110,18 +110,18 @@ namespace YoloUtility2
 
             // ".csv"のログはカンマ、それ以外はタブで区切る
             string delimiter = Path.GetExtension(Log) == ".csv" ? "," : "\t";
-            DateTime data = DateTime.Now;
+            DateTime date = DateTime.Now;
             using (StreamWriter w = new StreamWriter(Log, true, Encoding.Default))
             {
-                w.WriteLine(string.Join(delimiter, data.ToString("yyyy/MM/dd"), data.ToString("HH:mm"), Weights, InterNum, ExtraNum));
+                w.WriteLine(string.Join(delimiter, date.ToString("yyyy/MM/dd"), date.ToString("HH:mm"), Weights, InterNum, ExtraNum));
             }
         }
 
         //判定実行
         private void ExecuteBtn_Click(object sender, EventArgs e)
         {
-            List<string> The_Error = CheckError();
-            if (The_Error.Count == 0)
+            List<string> Error = CheckError();
+            if (Error.Count == 0)
             {
                 SaveSetting();
                 if (MessageBox.Show("判定を開始してよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
@@ -133,7 +133,7 @@ namespace YoloUtility2
             }
             else
             {
-                MessageBox.Show(string.Join(Environment.NewLine, The_Error), "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Join(Environment.NewLine, Error), "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
