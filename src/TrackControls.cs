@@ -79,7 +79,7 @@ namespace YoloUtility2
 		//Jsonを読み取ってnullの場合は式が間違っている
 		private List<JsonProperty> JsonDeserializer(JArray Content)
 		{
-			List<JsonProperty> strList = new List<JsonProperty>();
+			List<JsonProperty> PropertyList = new List<JsonProperty>();
 			if (Content is null)
 			{
 				MessageBox.Show("Jsonファイルの中身が不正です", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -108,10 +108,10 @@ namespace YoloUtility2
 					JP.objects.Add(jobj);
 				}
 
-				strList.Add(JP);
+				PropertyList.Add(JP);
 			}
 
-			return strList;
+			return PropertyList;
 		}
 
 		private void RemoveData(string Path, string searchPattern)
